@@ -2,6 +2,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -9,6 +10,230 @@ namespace Analog1
 {
     public partial class Form1 : Form
     {
+        internal IContainer components;
+        internal MenuStrip MenuStrip1;
+        internal ToolStripMenuItem FileMenu;
+        internal ToolStripMenuItem KTToolStripMenuItem;
+        internal DataGridView DGV;
+        internal DataGridViewTextBoxColumn Column1;
+        internal DataGridViewTextBoxColumn Column2;
+        internal DataGridViewComboBoxColumn CTCDCS;
+        internal DataGridViewTextBoxColumn Column4;
+        internal DataGridViewComboBoxColumn Column5;
+        internal DataGridViewComboBoxColumn Column6;
+        internal DataGridViewComboBoxColumn Column7;
+        internal DataGridViewComboBoxColumn Column8;
+        internal DataGridViewComboBoxColumn Column9;
+        internal DataGridViewComboBoxColumn Column10;
+        internal DataGridViewComboBoxColumn Column11;
+        internal DataGridViewComboBoxColumn Column12;
+        internal DataGridViewComboBoxColumn Column13;
+        internal Panel Panel2;
+        internal ComboBox ComboBox9;
+        internal ComboBox ComboBox11;
+        internal ComboBox ComboBox12;
+        internal ComboBox ComboBox14;
+        internal ComboBox ComboBox15;
+        internal TextBox TextBox1;
+        internal Label Label12;
+
+        public Form1()
+        {
+            InitializeComponent();
+            // The tone lists: OFF, the CTCSS tones as the handler parses them, then the DCS codes
+            // normal ("D023N") and inverted ("D023I").
+            string[] ctcss = { "67.0", "69.3", "71.9", "74.4", "77.0", "79.7", "82.5", "85.4", "88.5", "91.5", "94.8", "97.4", "100.0", "103.5", "107.2", "110.9", "114.8", "118.8", "123.0", "127.3", "131.8", "136.5", "141.3", "146.2", "151.4", "156.7", "159.8", "162.2", "165.5", "167.9", "171.3", "173.8", "177.3", "179.9", "183.5", "186.2", "189.9", "192.8", "196.6", "199.5", "203.5", "206.5", "210.7", "218.1", "225.7", "229.1", "233.6", "241.8", "250.3", "254.1" };
+            string[] dcs = { "023", "025", "026", "031", "032", "036", "043", "047", "051", "053", "054", "065", "071", "072", "073", "074", "114", "115", "116", "122", "125", "131", "132", "134", "143", "145", "152", "155", "156", "162", "165", "172", "174", "205", "212", "223", "225", "226", "243", "244", "245", "246", "251", "252", "255", "261", "263", "265", "266", "271", "274", "306", "311", "315", "325", "331", "332", "343", "346", "351", "356", "364", "365", "371", "411", "412", "413", "423", "431", "432", "445", "446", "452", "454", "455", "462", "464", "465", "466", "503", "506", "516", "523", "526", "532", "546", "565", "606", "612", "624", "627", "631", "632", "654", "662", "664", "703", "712", "723", "731", "732", "734", "743", "754" };
+            CTCDCS.Items.Add("OFF");
+            CTCDCS.Items.AddRange(ctcss);
+            foreach (string code in dcs)
+            {
+                CTCDCS.Items.Add("D" + code + "N");
+            }
+            foreach (string code in dcs)
+            {
+                CTCDCS.Items.Add("D" + code + "I");
+            }
+            foreach (object item in CTCDCS.Items)
+            {
+                Column5.Items.Add(item);
+            }
+            // 16 channels numbered 1 to 16. Their other cells stay read-only until a frequency is
+            // entered; DGV_CellValueChanged unlocks them cell by cell.
+            DGV.Rows.Add(16);
+            for (int r = 0; r <= 15; r++)
+            {
+                DGV[0, r].Value = r + 1;
+                for (int c = 2; c <= 12; c++)
+                {
+                    DGV[c, r].ReadOnly = true;
+                }
+            }
+        }
+
+        [DebuggerStepThrough()]
+        private void InitializeComponent()
+        {
+            this.components = new Container();
+            this.MenuStrip1 = new MenuStrip();
+            this.FileMenu = new ToolStripMenuItem();
+            this.KTToolStripMenuItem = new ToolStripMenuItem();
+            this.DGV = new DataGridView();
+            this.Column1 = new DataGridViewTextBoxColumn();
+            this.Column2 = new DataGridViewTextBoxColumn();
+            this.CTCDCS = new DataGridViewComboBoxColumn();
+            this.Column4 = new DataGridViewTextBoxColumn();
+            this.Column5 = new DataGridViewComboBoxColumn();
+            this.Column6 = new DataGridViewComboBoxColumn();
+            this.Column7 = new DataGridViewComboBoxColumn();
+            this.Column8 = new DataGridViewComboBoxColumn();
+            this.Column9 = new DataGridViewComboBoxColumn();
+            this.Column10 = new DataGridViewComboBoxColumn();
+            this.Column11 = new DataGridViewComboBoxColumn();
+            this.Column12 = new DataGridViewComboBoxColumn();
+            this.Column13 = new DataGridViewComboBoxColumn();
+            this.Panel2 = new Panel();
+            this.ComboBox9 = new ComboBox();
+            this.ComboBox11 = new ComboBox();
+            this.ComboBox12 = new ComboBox();
+            this.ComboBox14 = new ComboBox();
+            this.ComboBox15 = new ComboBox();
+            this.TextBox1 = new TextBox();
+            this.Label12 = new Label();
+            this.MenuStrip1.SuspendLayout();
+            ((ISupportInitialize)this.DGV).BeginInit();
+            this.Panel2.SuspendLayout();
+            this.SuspendLayout();
+            //
+            // MenuStrip1
+            //
+            this.MenuStrip1.Items.AddRange(new ToolStripItem[] { this.FileMenu });
+            this.MenuStrip1.Name = "MenuStrip1";
+            this.FileMenu.DropDownItems.AddRange(new ToolStripItem[] { this.KTToolStripMenuItem });
+            this.FileMenu.Name = "FileMenu";
+            this.FileMenu.Text = "File";
+            this.FileMenu.Click += new EventHandler(this.FileMenu_Click);
+            this.KTToolStripMenuItem.Name = "KTToolStripMenuItem";
+            this.KTToolStripMenuItem.Text = "KT";
+            this.KTToolStripMenuItem.Click += new EventHandler(this.KTToolStripMenuItem_Click);
+            //
+            // DGV
+            //
+            this.DGV.AllowUserToAddRows = false;
+            this.DGV.AllowUserToDeleteRows = false;
+            this.DGV.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            this.DGV.Columns.AddRange(new DataGridViewColumn[] { this.Column1, this.Column2, this.CTCDCS, this.Column4, this.Column5, this.Column6, this.Column7, this.Column8, this.Column9, this.Column10, this.Column11, this.Column12, this.Column13 });
+            this.DGV.Dock = DockStyle.Fill;
+            this.DGV.Name = "DGV";
+            this.DGV.CellValueChanged += new DataGridViewCellEventHandler(this.DGV_CellValueChanged);
+            this.DGV.CellContentClick += new DataGridViewCellEventHandler(this.DGV_CellContentClick);
+            this.DGV.CellLeave += new DataGridViewCellEventHandler(this.DGV_CellLeave);
+            this.Column1.HeaderText = "CH";
+            this.Column1.Name = "Column1";
+            this.Column1.ReadOnly = true;
+            this.Column2.CellTemplate = new FrequencyCell();
+            this.Column2.HeaderText = "RX MHz";
+            this.Column2.Name = "Column2";
+            this.CTCDCS.HeaderText = "RX CTC/DCS";
+            this.CTCDCS.Name = "CTCDCS";
+            this.Column4.CellTemplate = new FrequencyCell();
+            this.Column4.HeaderText = "TX MHz";
+            this.Column4.Name = "Column4";
+            this.Column5.HeaderText = "TX CTC/DCS";
+            this.Column5.Name = "Column5";
+            this.Column6.HeaderText = "Column6";
+            this.Column6.Items.AddRange(new object[] { "OFF", "ON" });
+            this.Column6.Name = "Column6";
+            this.Column7.HeaderText = "Column7";
+            this.Column7.Items.AddRange(new object[] { "OFF", "ON" });
+            this.Column7.Name = "Column7";
+            this.Column8.HeaderText = "Column8";
+            this.Column8.Items.AddRange(new object[] { "OFF", "ON" });
+            this.Column8.Name = "Column8";
+            this.Column9.HeaderText = "Column9";
+            this.Column9.Items.AddRange(new object[] { "OFF", "ON" });
+            this.Column9.Name = "Column9";
+            this.Column10.HeaderText = "Column10";
+            this.Column10.Items.AddRange(new object[] { "OFF", "ON" });
+            this.Column10.Name = "Column10";
+            this.Column11.HeaderText = "Column11";
+            this.Column11.Items.AddRange(new object[] { "OFF", "ON" });
+            this.Column11.Name = "Column11";
+            this.Column12.HeaderText = "Column12";
+            this.Column12.Items.AddRange(new object[] { "OFF", "ON" });
+            this.Column12.Name = "Column12";
+            this.Column13.HeaderText = "Column13";
+            this.Column13.Items.AddRange(new object[] { "OFF", "ON" });
+            this.Column13.Name = "Column13";
+            //
+            // Panel2
+            //
+            this.Panel2.Controls.Add(this.ComboBox9);
+            this.Panel2.Controls.Add(this.ComboBox12);
+            this.Panel2.Controls.Add(this.ComboBox11);
+            this.Panel2.Controls.Add(this.ComboBox14);
+            this.Panel2.Controls.Add(this.ComboBox15);
+            this.Panel2.Controls.Add(this.TextBox1);
+            this.Panel2.Controls.Add(this.Label12);
+            this.Panel2.Dock = DockStyle.Bottom;
+            this.Panel2.Name = "Panel2";
+            this.Panel2.Size = new System.Drawing.Size(1000, 40);
+            this.Panel2.Paint += new PaintEventHandler(this.Panel2_Paint);
+            this.ComboBox9.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBox9.Items.AddRange(new object[] { "0", "1", "3", "4", "6" });
+            this.ComboBox9.Location = new System.Drawing.Point(10, 10);
+            this.ComboBox9.Name = "ComboBox9";
+            this.ComboBox9.Size = new System.Drawing.Size(80, 21);
+            this.ComboBox9.SelectedIndexChanged += new EventHandler(this.ComboBox9_SelectedIndexChanged);
+            this.ComboBox12.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBox12.Items.AddRange(new object[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9" });
+            this.ComboBox12.Location = new System.Drawing.Point(100, 10);
+            this.ComboBox12.Name = "ComboBox12";
+            this.ComboBox12.Size = new System.Drawing.Size(80, 21);
+            this.ComboBox12.SelectedIndexChanged += new EventHandler(this.ComboBox12_SelectedIndexChanged);
+            this.ComboBox11.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBox11.Items.AddRange(new object[] { "0", "1", "2", "3", "4", "5", "6", "7", "8", "9" });
+            this.ComboBox11.Location = new System.Drawing.Point(190, 10);
+            this.ComboBox11.Name = "ComboBox11";
+            this.ComboBox11.Size = new System.Drawing.Size(80, 21);
+            this.ComboBox11.SelectedIndexChanged += new EventHandler(this.ComboBox11_SelectedIndexChanged);
+            this.ComboBox14.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.ComboBox14.Items.AddRange(new object[] { "OFF" });
+            this.ComboBox14.Location = new System.Drawing.Point(280, 10);
+            this.ComboBox14.Name = "ComboBox14";
+            this.ComboBox14.Size = new System.Drawing.Size(80, 21);
+            this.ComboBox15.Location = new System.Drawing.Point(370, 10);
+            this.ComboBox15.Name = "ComboBox15";
+            this.ComboBox15.Size = new System.Drawing.Size(80, 21);
+            this.ComboBox15.SelectedIndexChanged += new EventHandler(this.ComboBox15_SelectedIndexChanged);
+            this.TextBox1.Location = new System.Drawing.Point(460, 10);
+            this.TextBox1.Name = "TextBox1";
+            this.TextBox1.Size = new System.Drawing.Size(100, 20);
+            this.TextBox1.TextChanged += new EventHandler(this.TextBox1_TextChanged);
+            this.Label12.AutoSize = true;
+            this.Label12.Location = new System.Drawing.Point(570, 13);
+            this.Label12.Name = "Label12";
+            this.Label12.Text = "Label12";
+            this.Label12.Click += new EventHandler(this.Label12_Click);
+            //
+            // Form1
+            //
+            this.ClientSize = new System.Drawing.Size(1000, 480);
+            this.Controls.Add(this.DGV);
+            this.Controls.Add(this.Panel2);
+            this.Controls.Add(this.MenuStrip1);
+            this.MainMenuStrip = this.MenuStrip1;
+            this.Name = "Form1";
+            this.Text = "Analog1";
+            this.MenuStrip1.ResumeLayout(false);
+            this.MenuStrip1.PerformLayout();
+            ((ISupportInitialize)this.DGV).EndInit();
+            this.Panel2.ResumeLayout(false);
+            this.Panel2.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
         private void DGV_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             try
