@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.CompilerServices;
 
 namespace Analog1
 {
@@ -106,5 +107,46 @@ namespace Analog1
             Module1_DataPublic.ReadData31[21, 13] = checked((byte)ComboBox11.SelectedIndex);
         }
         #endregion
+
+        /// <summary>
+        /// Erases the channel of row e.RowIndex once its RX frequency (column 1) is empty: its
+        /// other cells are emptied and read-only again, its bytes in both tables become 0xFF, and
+        /// ComboBox14 lists only the channels that still have a frequency. A row that has a
+        /// frequency is left as it is.
+        /// </summary>
+        private void DGV_CellLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            if (Operators.CompareString(Conversions.ToString(DGV[1, e.RowIndex].Value), "", false) != 0)
+            {
+                return;
+            }
+            // While ReadBeginL is set, DGV_CellValueChanged writes nothing for these cells.
+            Module1_Read_Write.ReadBeginL = true;
+            for (int i = 2; i <= 12; i = checked(i + 1))
+            {
+                DGV[i, e.RowIndex].Value = null;
+                DGV[i, e.RowIndex].ReadOnly = true;
+            }
+            Module1_Read_Write.ReadBeginL = false;
+            for (int j = 4; j <= 11; j = checked(j + 1))
+            {
+                checked { Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 5, j] = 0xff; }
+                checked { Module1_DataPublic.ReadData[2 * (e.RowIndex + 1) + 6, j] = 0xff; }
+            }
+            for (int j = 4; j <= 16; j = checked(j + 1))
+            {
+                checked { Module1_DataPublic.ReadData31[e.RowIndex + 5, j] = 0xff; }
+            }
+            ComboBox14.Items.Clear();
+            ComboBox14.Items.Add("OFF");
+            int num = checked(DGV.Rows.Count - 1);
+            for (int j = 0; j <= num; j = checked(j + 1))
+            {
+                if (Operators.ConditionalCompareObjectNotEqual(DGV[1, j].Value, null, false))
+                {
+                    ComboBox14.Items.Add(checked(j + 1));
+                }
+            }
+        }
     }
 }
