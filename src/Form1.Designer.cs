@@ -61,10 +61,10 @@ namespace Analog1
             // 16 channels numbered 1 to 16. Their other cells stay read-only until a frequency is
             // entered; DGV_CellValueChanged unlocks them cell by cell.
             DGV.Rows.Add(16);
-            for (int r = 0; r <= 15; r++)
+            for (int r = 0; r <= 15; r = checked(r + 1))
             {
-                DGV[0, r].Value = r + 1;
-                for (int c = 2; c <= 12; c++)
+                DGV[0, r].Value = checked(r + 1);
+                for (int c = 2; c <= 12; c = checked(c + 1))
                 {
                     DGV[c, r].ReadOnly = true;
                 }
@@ -121,7 +121,6 @@ namespace Analog1
             //
             this.DGV.AllowUserToAddRows = false;
             this.DGV.AllowUserToDeleteRows = false;
-            this.DGV.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
             this.DGV.Columns.AddRange(new DataGridViewColumn[] { this.Column1, this.Column2, this.CTCDCS, this.Column4, this.Column5, this.Column6, this.Column7, this.Column8, this.Column9, this.Column10, this.Column11, this.Column12, this.Column13 });
             this.DGV.Dock = DockStyle.Fill;
             this.DGV.Name = "DGV";
