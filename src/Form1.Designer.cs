@@ -621,8 +621,9 @@ namespace Analog1
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Module1_PrintSet.MsgboxCH(ex.Message, 16);
             }
         }
     }
