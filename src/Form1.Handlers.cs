@@ -7,8 +7,6 @@ namespace Analog1
 {
     public partial class Form1
     {
-        #region 
-
         [System.Diagnostics.DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
@@ -26,10 +24,6 @@ namespace Analog1
                 base.Dispose(disposing);
             }
         }
-
-        #endregion
-
-        #region Methods from Original Code
 
         /// <summary>
         /// Maps the list position to a device code and writes the same code into both ReadData and
@@ -106,7 +100,6 @@ namespace Analog1
             Module1_DataPublic.ReadData[126, 5] = checked((byte)ComboBox11.SelectedIndex);
             Module1_DataPublic.ReadData31[21, 13] = checked((byte)ComboBox11.SelectedIndex);
         }
-        #endregion
 
         /// <summary>
         /// Erases the channel of row e.RowIndex once its RX frequency (column 1) is empty: its
