@@ -193,15 +193,15 @@ namespace Analog1
                     // 0x0D matches the thirteen columns (4 to 16) filled in this record.
                     Module1_DataPublic.ReadData31[num2, 3] = 0x0D;
                     // This equals index*2+7, the same first row that ConvertM31ToKt588 writes.
-                    int num3d = (index + 1) * 2 + 5;
+                    int kt588Row = (index + 1) * 2 + 5;
                     int num4 = 4;
                     do
                     {
-                        Module1_DataPublic.ReadData31[num2, num4] = Module1_DataPublic.ReadData[num3d, num4];
+                        Module1_DataPublic.ReadData31[num2, num4] = Module1_DataPublic.ReadData[kt588Row, num4];
                         num4 = num4 + 1;
                     } while (num4 <= 11);
-                    int K1 = Module1_DataPublic.ReadData[num3d + 1, 4];
-                    int K2 = Module1_DataPublic.ReadData[num3d + 1, 5];
+                    int K1 = Module1_DataPublic.ReadData[kt588Row + 1, 4];
+                    int K2 = Module1_DataPublic.ReadData[kt588Row + 1, 5];
                     string left = TRSDEC16(K1, K2);
                     // K is worked out for every field but used only in the digital branches. For
                     // "D023N", EightToTen("023") produces the bytes 0x13 and 0x80, when it returns
@@ -224,8 +224,8 @@ namespace Analog1
                         Module1_DataPublic.ReadData31[num2, 12] = (byte)K1;
                         Module1_DataPublic.ReadData31[num2, 13] = (byte)K2;
                     }
-                    K1 = Module1_DataPublic.ReadData[num3d + 1, 6];
-                    K2 = Module1_DataPublic.ReadData[num3d + 1, 7];
+                    K1 = Module1_DataPublic.ReadData[kt588Row + 1, 6];
+                    K2 = Module1_DataPublic.ReadData[kt588Row + 1, 7];
                     left = TRSDEC16(K1, K2);
                     K = Conversions.ToInteger(M31_Module1.EightToTen(Microsoft.VisualBasic.Strings.Mid(left, 2, 3)));
                     cmpStr = Microsoft.VisualBasic.Strings.Mid(left, 5, 1);
@@ -245,7 +245,7 @@ namespace Analog1
                         Module1_DataPublic.ReadData31[num2, 15] = (byte)K2;
                     }
                     // The last source column 8 fills the last target column 16.
-                    Module1_DataPublic.ReadData31[num2, 16] = Module1_DataPublic.ReadData[num3d + 1, 8];
+                    Module1_DataPublic.ReadData31[num2, 16] = Module1_DataPublic.ReadData[kt588Row + 1, 8];
                     num3 = index + 1;
                     index = num3;
                 } while (num3 <= 15);
