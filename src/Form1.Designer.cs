@@ -303,7 +303,7 @@ namespace Analog1
                         ComboBox14.Items.Clear();
                         ComboBox14.Items.Add("OFF");
                         int num2 = DGV.Rows.Count - 1;
-                        for (int j = 0; j <= num2; j = unchecked(checked((int) (j + 1))))
+                        for (int j = 0; j <= num2; j = checked(j + 1))
                         {
                             if (Operators.ConditionalCompareObjectNotEqual(DGV[1, j].Value, null, false))
                             {
@@ -311,7 +311,7 @@ namespace Analog1
                             }
                         }
                         int num4 = DGV.Columns.Count - 1;
-                        for (int i = 2; i <= num4; i = unchecked(checked((int) (i + 1))))
+                        for (int i = 2; i <= num4; i = checked(i + 1))
                         {
                             DGV[i, e.RowIndex].ReadOnly = false;
                         }

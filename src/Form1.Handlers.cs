@@ -7,7 +7,7 @@ namespace Analog1
 {
     public partial class Form1
     {
-        [System.Diagnostics.DebuggerNonUserCode()]
+        [DebuggerNonUserCode()]
         protected override void Dispose(bool disposing)
         {
             // The finally block makes sure base.Dispose still runs if disposing the components
