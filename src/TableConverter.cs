@@ -52,19 +52,19 @@ namespace Analog1
                     // The fifth character of the decoded text marks a digital code: "N" is normal
                     // and "I" is inverted. "OFF" and decimal text take the else branch, which
                     // copies the raw bytes.
-                    string cmpStr = Microsoft.VisualBasic.Strings.Mid(left, 5, 1);
+                    string cmpStr = Strings.Mid(left, 5, 1);
                     if (Operators.CompareString(cmpStr, "N", false) == 0)
                     {
                         // The code digits are stored as hex nibbles. For a decoded "D023N", this
                         // byte becomes 0x23 and the next becomes 0x80. For "D023I", the next byte
                         // is 0xC0.
-                        Module1_DataPublic.ReadData[num2, 4] = (byte)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(left, 3, 2)));
-                        Module1_DataPublic.ReadData[num2, 5] = (byte)Math.Round(Conversion.Val("&H8" + Microsoft.VisualBasic.Strings.Mid(left, 2, 1)));
+                        Module1_DataPublic.ReadData[num2, 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(left, 3, 2)));
+                        Module1_DataPublic.ReadData[num2, 5] = (byte)Math.Round(Conversion.Val("&H8" + Strings.Mid(left, 2, 1)));
                     }
                     else if (Operators.CompareString(cmpStr, "I", false) == 0)
                     {
-                        Module1_DataPublic.ReadData[num2, 4] = (byte)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(left, 3, 2)));
-                        Module1_DataPublic.ReadData[num2, 5] = (byte)Math.Round(Conversion.Val("&HC" + Microsoft.VisualBasic.Strings.Mid(left, 2, 1)));
+                        Module1_DataPublic.ReadData[num2, 4] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(left, 3, 2)));
+                        Module1_DataPublic.ReadData[num2, 5] = (byte)Math.Round(Conversion.Val("&HC" + Strings.Mid(left, 2, 1)));
                     }
                     else
                     {
@@ -76,16 +76,16 @@ namespace Analog1
                     K1 = Module1_DataPublic.ReadData31[index + 5, 14];
                     K2 = Module1_DataPublic.ReadData31[index + 5, 15];
                     left = TRSDEC8(K1, K2);
-                    cmpStr = Microsoft.VisualBasic.Strings.Mid(left, 5, 1);
+                    cmpStr = Strings.Mid(left, 5, 1);
                     if (Operators.CompareString(cmpStr, "N", false) == 0)
                     {
-                        Module1_DataPublic.ReadData[num2, 6] = (byte)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(left, 3, 2)));
-                        Module1_DataPublic.ReadData[num2, 7] = (byte)Math.Round(Conversion.Val("&H8" + Microsoft.VisualBasic.Strings.Mid(left, 2, 1)));
+                        Module1_DataPublic.ReadData[num2, 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(left, 3, 2)));
+                        Module1_DataPublic.ReadData[num2, 7] = (byte)Math.Round(Conversion.Val("&H8" + Strings.Mid(left, 2, 1)));
                     }
                     else if (Operators.CompareString(cmpStr, "I", false) == 0)
                     {
-                        Module1_DataPublic.ReadData[num2, 6] = (byte)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(left, 3, 2)));
-                        Module1_DataPublic.ReadData[num2, 7] = (byte)Math.Round(Conversion.Val("&HC" + Microsoft.VisualBasic.Strings.Mid(left, 2, 1)));
+                        Module1_DataPublic.ReadData[num2, 6] = (byte)Math.Round(Conversion.Val("&H" + Strings.Mid(left, 3, 2)));
+                        Module1_DataPublic.ReadData[num2, 7] = (byte)Math.Round(Conversion.Val("&HC" + Strings.Mid(left, 2, 1)));
                     }
                     else
                     {
@@ -110,7 +110,7 @@ namespace Analog1
             string HEX = Module1_Read_Write.NUMtoHEX(K2) + Module1_Read_Write.NUMtoHEX(K1);
             if (Operators.CompareString(HEX, "FFFF", false) != 0)
             {
-                string cmpStr = Microsoft.VisualBasic.Strings.Left(HEX, 1);
+                string cmpStr = Strings.Left(HEX, 1);
                 if (Operators.CompareString(cmpStr, "0", false) == 0)
                 {
                     // Val without the "&H" prefix reads the hex text as decimal digits. For
@@ -121,11 +121,11 @@ namespace Analog1
                 {
                     // The 12-bit code is passed through TenToEight before it is wrapped as
                     // "D...N".
-                    return Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("D", M31_Module1.TenToEight(checked((int)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(HEX, 2, 3)))))), "N"));
+                    return Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("D", M31_Module1.TenToEight(checked((int)Math.Round(Conversion.Val("&H" + Strings.Mid(HEX, 2, 3)))))), "N"));
                 }
                 else if (Operators.CompareString(cmpStr, "C", false) == 0)
                 {
-                    return Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("D", M31_Module1.TenToEight(checked((int)Math.Round(Conversion.Val("&H" + Microsoft.VisualBasic.Strings.Mid(HEX, 2, 3)))))), "I"));
+                    return Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("D", M31_Module1.TenToEight(checked((int)Math.Round(Conversion.Val("&H" + Strings.Mid(HEX, 2, 3)))))), "I"));
                 }
                 else
                 {
@@ -147,18 +147,18 @@ namespace Analog1
             string HEX = Module1_Read_Write.NUMtoHEX(K2) + Module1_Read_Write.NUMtoHEX(K1);
             if (Operators.CompareString(HEX, "FFFF", false) != 0)
             {
-                string cmpStr = Microsoft.VisualBasic.Strings.Left(HEX, 1);
+                string cmpStr = Strings.Left(HEX, 1);
                 if (Operators.CompareString(cmpStr, "0", false) == 0)
                 {
                     return Strings.Format(Conversion.Val(HEX) / 10.0, "0.0");
                 }
                 else if (Operators.CompareString(cmpStr, "8", false) == 0)
                 {
-                    return "D" + Microsoft.VisualBasic.Strings.Mid(HEX, 2, 3) + "N";
+                    return "D" + Strings.Mid(HEX, 2, 3) + "N";
                 }
                 else if (Operators.CompareString(cmpStr, "C", false) == 0)
                 {
-                    return "D" + Microsoft.VisualBasic.Strings.Mid(HEX, 2, 3) + "I";
+                    return "D" + Strings.Mid(HEX, 2, 3) + "I";
                 }
                 else
                 {
@@ -206,8 +206,8 @@ namespace Analog1
                     // K is worked out for every field but used only in the digital branches. For
                     // "D023N", EightToTen("023") produces the bytes 0x13 and 0x80, when it returns
                     // 19.
-                    int K = Conversions.ToInteger(M31_Module1.EightToTen(Microsoft.VisualBasic.Strings.Mid(left, 2, 3)));
-                    string cmpStr = Microsoft.VisualBasic.Strings.Mid(left, 5, 1);
+                    int K = Conversions.ToInteger(M31_Module1.EightToTen(Strings.Mid(left, 2, 3)));
+                    string cmpStr = Strings.Mid(left, 5, 1);
                     if (Operators.CompareString(cmpStr, "N", false) == 0)
                     {
                         Module1_DataPublic.ReadData31[num2, 12] = (byte)(K % 256);
@@ -227,8 +227,8 @@ namespace Analog1
                     K1 = Module1_DataPublic.ReadData[kt588Row + 1, 6];
                     K2 = Module1_DataPublic.ReadData[kt588Row + 1, 7];
                     left = TRSDEC16(K1, K2);
-                    K = Conversions.ToInteger(M31_Module1.EightToTen(Microsoft.VisualBasic.Strings.Mid(left, 2, 3)));
-                    cmpStr = Microsoft.VisualBasic.Strings.Mid(left, 5, 1);
+                    K = Conversions.ToInteger(M31_Module1.EightToTen(Strings.Mid(left, 2, 3)));
+                    cmpStr = Strings.Mid(left, 5, 1);
                     if (Operators.CompareString(cmpStr, "N", false) == 0)
                     {
                         Module1_DataPublic.ReadData31[num2, 14] = (byte)(K % 256);
