@@ -259,7 +259,7 @@ namespace Analog1
                         if (((num % 5000) != 0) & ((num % 6250) != 0))
                         {
                             Module1_PrintSet.MsgboxCH(Module1_Setting.LangStr[1425], 49);
-                            DGV[1, e.RowIndex].Value = 400;
+                            DGV[1, e.RowIndex].Value = Module1_Setting.RXFQMin;
                         }
                         DGV[1, e.RowIndex].Value = Math.Round(Convert.ToDouble(RuntimeHelpers.GetObjectValue(DGV[1, e.RowIndex].Value)), 5);
                         if (!Module1_Read_Write.ReadBeginL)
