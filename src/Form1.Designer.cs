@@ -241,8 +241,7 @@ namespace Analog1
                 {
                     case 1:
                     {
-                        string str = Conversions.ToString(DGV[1, e.RowIndex].Value);
-                        if (Operators.CompareString(str, "", false) == 0)
+                        if (Operators.CompareString(Conversions.ToString(DGV[1, e.RowIndex].Value), "", false) == 0)
                         {
                             DGV_CellLeave(RuntimeHelpers.GetObjectValue(sender), e);
                             break;
@@ -407,9 +406,7 @@ namespace Analog1
                         {
                             break;
                         }
-                        string rxStr = Conversions.ToString(DGV[1, e.RowIndex].Value);
-                        string txStr = Conversions.ToString(DGV[3, e.RowIndex].Value);
-                        if ((Operators.CompareString(rxStr, "", false) == 0) & (Operators.CompareString(txStr, "", false) == 0))
+                        if ((Operators.CompareString(Conversions.ToString(DGV[1, e.RowIndex].Value), "", false) == 0) & (Operators.CompareString(Conversions.ToString(DGV[3, e.RowIndex].Value), "", false) == 0))
                         {
                             break;
                         }
